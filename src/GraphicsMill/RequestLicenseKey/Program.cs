@@ -64,7 +64,7 @@ namespace Dalrivex.GraphicsMill.RequestLicenseKey
             Application.SetCompatibleTextRenderingDefault(false);
 
             // Set custom icon to all Windows.Form.Form instances
-            typeof(Form).GetField("defaultIcon", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, GuiResources.GetDefaultIcon());
+            (typeof(Form).GetField("defaultIcon", BindingFlags.Static | BindingFlags.NonPublic) ?? typeof(Form).GetField("default_icon", BindingFlags.Static | BindingFlags.NonPublic)).SetValue(null, GuiResources.GetDefaultIcon());
 
             var loginForm = new LogIn();
             
@@ -82,7 +82,7 @@ namespace Dalrivex.GraphicsMill.RequestLicenseKey
             if (!Tools.RegisterLicense(licenseKey))
                 return;
 
-            Application.Run(new InstalledKeyForm(licenseKey));
+            Application.Run(licenseKey.IsTrial ? (Form)new TrialKeyForm(licenseKey) : new ProductionKeyForm(licenseKey));
 
             // The page opens only after the installed-key window closes.
             if (!string.IsNullOrWhiteSpace(loginForm.OpenPageUrl))
