@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using System.Reflection;
@@ -25,8 +24,8 @@ namespace Dalrivex.GraphicsMill.RequestLicenseKey
                 if (args.Name.Contains("HardwareTools"))
                 {
                     // find embedded 32-bit version of HardwareTools.dll
-                    var assemblyName = Assembly.GetExecutingAssembly().GetManifestResourceNames().FirstOrDefault(rn => rn.EndsWith("HardwareTools.x86.gz"));
-                    using (var stream = Assembly.GetExecutingAssembly().GetManifestResourceStream(assemblyName))
+                    var resourceName = Assembly.GetExecutingAssembly().GetManifestResourceNames().FirstOrDefault(rn => rn.EndsWith("HardwareTools.x86.gz"));
+                    using (var stream = Assembly.GetExecutingAssembly().GetManifestResourceStream(resourceName))
                     {
                         // compute MD5 only once
                         using (var md5 = MD5.Create())
@@ -87,8 +86,7 @@ namespace Dalrivex.GraphicsMill.RequestLicenseKey
             // The page opens only after the installed-key window closes.
             if (!string.IsNullOrWhiteSpace(loginForm.OpenPageUrl))
             {
-                ProcessStartInfo start = new ProcessStartInfo(loginForm.OpenPageUrl);
-                Process.Start(start);
+                Process.Start(loginForm.OpenPageUrl);
             }
         }
     }
